@@ -7,7 +7,7 @@ using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-namespace TelerikMvcApplication2
+namespace TelerikMvcApplication2.Models
 {
     #region Entities
 

@@ -1,4 +1,4 @@
-namespace TelerikMvcApplication2 {
+namespace TelerikMvcApplication2.Models {
     using System;
     using System.ComponentModel;
     using System.Data.EntityClient;

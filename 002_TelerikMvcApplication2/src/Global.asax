@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="TelerikMvcApplication2.MvcApplication" Language="C#" %>
