@@ -51,7 +51,7 @@ namespace TelerikMvcApplication2.Controllers
 		if (TryUpdateModel(process_object))
 		{
 			// create an id first
-			int objectId = db.PROCESS_OBJECT.Max(u => u.OBJECT_ID) + 1;
+			int objectId = (db.PROCESS_OBJECT.Max(u => (int?)u.OBJECT_ID) ?? 0) + 1;
 			process_object.OBJECT_ID = objectId;
 			var objectType = db.PROCESS_OBJECT_TYPE.First(d => d.OBJECT_TYPE_NAME == process_object.PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME);
 			process_object.PROCESS_OBJECT_TYPE = objectType;
@@ -81,7 +81,7 @@ namespace TelerikMvcApplication2.Controllers
 		 
 		var process_object = new PROCESS_OBJECT();
 		
-		if(TryUpdateModel(process_object, null, null, new[] {"PROCESS_OBJECT_TYPE"}))
+		if(TryUpdateModel(process_object))
 		{
 			var objectType = db.PROCESS_OBJECT_TYPE.First(d => d.OBJECT_TYPE_NAME == process_object.PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME);
 			process_object.PROCESS_OBJECT_TYPE = objectType;

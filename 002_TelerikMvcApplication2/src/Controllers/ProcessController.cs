@@ -50,7 +50,7 @@ namespace TelerikMvcApplication2.Controllers
             if (ModelState.IsValid)
             {
 		// create an id first
-		int objectId = db.PROCESS_OBJECT.Max(u => u.OBJECT_ID) + 1;
+		int objectId = (db.PROCESS_OBJECT.Max(u => (int?)u.OBJECT_ID) ?? 0) + 1;
 		process_object.OBJECT_ID = objectId;
 
                 db.PROCESS_OBJECT.AddObject(process_object);
