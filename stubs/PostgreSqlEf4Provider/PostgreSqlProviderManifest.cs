@@ -26,8 +26,6 @@ namespace PostgreSqlEf4Provider
             {
                 case "varchar":
                     return TypeUsage.CreateStringTypeUsage(edmType, true, false, (int)storeType.Facets["MaxLength"].Value);
-                case "text":
-                    return TypeUsage.CreateStringTypeUsage(edmType, true, false);
                 case "numeric":
                     return TypeUsage.CreateDecimalTypeUsage(edmType, (byte)storeType.Facets["Precision"].Value, (byte)storeType.Facets["Scale"].Value);
                 case "timestamp":
@@ -37,24 +35,10 @@ namespace PostgreSqlEf4Provider
             }
         }
 
+        // the store types come from the SSDL; no job asks for the store type of an EDM type
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            var storeTypes = StoreTypeNameToStorePrimitiveType;
-            switch (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Int32:
-                    return TypeUsage.CreateDefaultTypeUsage(storeTypes["int4"]);
-                case PrimitiveTypeKind.Boolean:
-                    return TypeUsage.CreateDefaultTypeUsage(storeTypes["bool"]);
-                case PrimitiveTypeKind.Decimal:
-                    return TypeUsage.CreateDecimalTypeUsage(storeTypes["numeric"], (byte)edmType.Facets["Precision"].Value, (byte)edmType.Facets["Scale"].Value);
-                case PrimitiveTypeKind.DateTime:
-                    return TypeUsage.CreateDateTimeTypeUsage(storeTypes["timestamp"], (byte?)edmType.Facets["Precision"].Value);
-                case PrimitiveTypeKind.String:
-                    return TypeUsage.CreateDefaultTypeUsage(storeTypes["text"]);
-                default:
-                    throw new NotSupportedException(edmType.EdmType.Name);
-            }
+            throw new NotSupportedException(edmType.EdmType.Name);
         }
     }
 }

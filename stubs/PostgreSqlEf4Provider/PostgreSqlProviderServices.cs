@@ -59,14 +59,7 @@ namespace PostgreSqlEf4Provider
 
             private static DbType DbTypeOf(TypeUsage type)
             {
-                switch (((PrimitiveType)type.EdmType).PrimitiveTypeKind)
-                {
-                    case PrimitiveTypeKind.Int32: return DbType.Int32;
-                    case PrimitiveTypeKind.Boolean: return DbType.Boolean;
-                    case PrimitiveTypeKind.Decimal: return DbType.Decimal;
-                    case PrimitiveTypeKind.DateTime: return DbType.DateTime;
-                    default: return DbType.String;
-                }
+                return ((PrimitiveType)type.EdmType).PrimitiveTypeKind == PrimitiveTypeKind.Int32 ? DbType.Int32 : DbType.String;
             }
         }
     }

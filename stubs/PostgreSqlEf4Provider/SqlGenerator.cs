@@ -11,13 +11,6 @@ namespace PostgreSqlEf4Provider
 {
     internal class SqlGenerator
     {
-        private static readonly Dictionary<DbExpressionKind, string> ComparisonOperators = new Dictionary<DbExpressionKind, string>
-        {
-            { DbExpressionKind.Equals, " = " }, { DbExpressionKind.NotEquals, " <> " },
-            { DbExpressionKind.LessThan, " < " }, { DbExpressionKind.LessThanOrEquals, " <= " },
-            { DbExpressionKind.GreaterThan, " > " }, { DbExpressionKind.GreaterThanOrEquals, " >= " },
-        };
-
         // group variables stand for the input variable of their GROUP BY
         private readonly Dictionary<string, string> aliases = new Dictionary<string, string>();
 
@@ -135,16 +128,8 @@ namespace PostgreSqlEf4Provider
                     return "@" + name;
                 case DbNullExpression _:
                     return "NULL";
-                case DbComparisonExpression comparison:
-                    return "(" + Scalar(comparison.Left) + ComparisonOperators[comparison.ExpressionKind] + Scalar(comparison.Right) + ")";
-                case DbAndExpression and:
-                    return "(" + Scalar(and.Left) + " AND " + Scalar(and.Right) + ")";
-                case DbOrExpression or:
-                    return "(" + Scalar(or.Left) + " OR " + Scalar(or.Right) + ")";
-                case DbNotExpression not:
-                    return "(NOT " + Scalar(not.Argument) + ")";
-                case DbIsNullExpression isNull:
-                    return "(" + Scalar(isNull.Argument) + " IS NULL)";
+                case DbComparisonExpression equals when equals.ExpressionKind == DbExpressionKind.Equals:
+                    return "(" + Scalar(equals.Left) + " = " + Scalar(equals.Right) + ")";
             }
             throw new NotSupportedException(expression.ExpressionKind.ToString());
         }
