@@ -1,4 +1,7 @@
+using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace TelerikMvcApplication2.Tests
@@ -31,6 +34,18 @@ namespace TelerikMvcApplication2.Tests
 
             Assert.Equal("Message Type", Site.Find(name).PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME);
             Assert.Contains(name, page);
+        }
+
+        [Fact]
+        public async Task Inserts_sent_at_the_same_time_are_all_stored_each_with_its_own_id()
+        {
+            var names = Enumerable.Range(0, 8).Select(i => Site.NewName()).ToList();
+
+            var responses = await Task.WhenAll(names.Select(name => Site.PostAsync("Job/Insert?mode=InLine&type=Text",
+                "OBJECT_NAME", name, "PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME", "Job")));
+
+            Assert.Equal(names.Select(name => HttpStatusCode.Found), responses.Select(response => response.StatusCode));
+            Assert.Equal(names.Count, names.Select(name => Site.Find(name).OBJECT_ID).Distinct().Count());
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using TelerikMvcApplication2.Models;
 using Xunit;
 
@@ -52,6 +54,17 @@ namespace TelerikMvcApplication2.Tests
             Assert.Equal("Message Type", Site.Find(first).PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME);
             Assert.Equal(2, Site.Find(second).OBJECT_ID);
             Assert.Contains(second, page);
+        }
+
+        [Fact]
+        public async Task Creates_sent_at_the_same_time_are_all_stored_each_with_its_own_id()
+        {
+            var names = Enumerable.Range(0, 8).Select(i => Site.NewName()).ToList();
+
+            var responses = await Task.WhenAll(names.Select(name => Site.PostAsync("Process/Create", "OBJECT_TYPE_ID", "1", "OBJECT_NAME", name)));
+
+            Assert.Equal(names.Select(name => HttpStatusCode.Found), responses.Select(response => response.StatusCode));
+            Assert.Equal(names.Count, names.Select(name => Site.Find(name).OBJECT_ID).Distinct().Count());
         }
 
         [Fact]

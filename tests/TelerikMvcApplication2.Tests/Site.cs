@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Threading.Tasks;
 using TelerikMvcApplication2.Models;
 using Xunit;
 
@@ -13,10 +14,12 @@ namespace TelerikMvcApplication2.Tests
     // The running site (./start) and its database, as a browser and the program see them.
     internal static class Site
     {
-        private static readonly HttpClient Client = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false })
+        private static readonly HttpClient Client = NewClient();
+
+        private static HttpClient NewClient()
         {
-            BaseAddress = new Uri("http://127.0.0.1:8080/")
-        };
+            return new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri("http://127.0.0.1:8080/") };
+        }
 
         public static string Get(string path)
         {
@@ -27,12 +30,18 @@ namespace TelerikMvcApplication2.Tests
 
         public static HttpResponseMessage Post(string path, params string[] fields)
         {
+            return PostAsync(path, fields).Result;
+        }
+
+        // on a client of its own: under Mono one client sends its requests one after another
+        public static Task<HttpResponseMessage> PostAsync(string path, params string[] fields)
+        {
             var form = new List<KeyValuePair<string, string>>();
             for (var i = 0; i < fields.Length; i += 2)
             {
                 form.Add(new KeyValuePair<string, string>(fields[i], fields[i + 1]));
             }
-            return Client.PostAsync(path, new FormUrlEncodedContent(form)).Result;
+            return NewClient().PostAsync(path, new FormUrlEncodedContent(form));
         }
 
         // asserts a redirect and follows it

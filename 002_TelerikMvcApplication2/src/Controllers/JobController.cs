@@ -50,7 +50,10 @@ namespace TelerikMvcApplication2.Controllers
 		
 		if (TryUpdateModel(process_object))
 		{
-			// create an id first
+			// create an id first, in a transaction that holds other inserts back until this one is stored
+			db.Connection.Open();
+			var transaction = db.Connection.BeginTransaction();
+			db.ExecuteStoreCommand("LOCK TABLE \"PROCESS_OBJECT\" IN EXCLUSIVE MODE");
 			int objectId = (db.PROCESS_OBJECT.Max(u => (int?)u.OBJECT_ID) ?? 0) + 1;
 			process_object.OBJECT_ID = objectId;
 			var objectType = db.PROCESS_OBJECT_TYPE.First(d => d.OBJECT_TYPE_NAME == process_object.PROCESS_OBJECT_TYPE.OBJECT_TYPE_NAME);
@@ -59,6 +62,7 @@ namespace TelerikMvcApplication2.Controllers
 
 			db.PROCESS_OBJECT.AddObject(process_object);
 			db.SaveChanges();
+			transaction.Commit();
 
 			var routeValues = this.GridRouteValues();
 

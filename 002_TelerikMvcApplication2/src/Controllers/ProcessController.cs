@@ -49,12 +49,16 @@ namespace TelerikMvcApplication2.Controllers
         {
             if (ModelState.IsValid)
             {
-		// create an id first
+		// create an id first, in a transaction that holds other creates back until this one is stored
+		db.Connection.Open();
+		var transaction = db.Connection.BeginTransaction();
+		db.ExecuteStoreCommand("LOCK TABLE \"PROCESS_OBJECT\" IN EXCLUSIVE MODE");
 		int objectId = (db.PROCESS_OBJECT.Max(u => (int?)u.OBJECT_ID) ?? 0) + 1;
 		process_object.OBJECT_ID = objectId;
 
                 db.PROCESS_OBJECT.AddObject(process_object);
 		db.SaveChanges();
+		transaction.Commit();
                 return RedirectToAction("Index");  
             }
 
